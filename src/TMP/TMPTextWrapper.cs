@@ -1,0 +1,15 @@
+namespace CalneLor.EasyFeedback.UI.TMP
+{
+    using System.Runtime.CompilerServices;
+    using UnityEngine.UI;
+    using Interfaces;
+    using TMPro;
+
+    /// <summary>
+    /// Wraps TMP_Text, the shared base of TextMesh Pro labels, so any TMP label can serve as IText.
+    /// </summary>
+    internal class TMPTextWrapper : UIInteropWrapper<TMP_Text>, IText
+    {
+        public string Text { [MethodImpl(MethodImplOptions.NoInlining)] get { return SourceObject.text; } [MethodImpl(MethodImplOptions.NoInlining)] set { SourceObject.text = value; } }
+    }
+}

@@ -1,0 +1,40 @@
+namespace CalneLor.EasyFeedback.UI.UGUI
+{
+    using System.Runtime.CompilerServices;
+    using UnityEngine.UI;
+    using Interfaces;
+
+    /// <summary>
+    /// Adapts a uGUI Dropdown to IDropdown so the feedback form can drive it the same way as the
+    /// TextMesh Pro version.
+    /// </summary>
+    internal class UGUIDropdownWrapper : UIInteropWrapper<Dropdown>, IDropdown
+    {
+        /// <summary>
+        /// Only settable inside this class; nothing shown here assigns it, so callers may see null.
+        /// </summary>
+        public IText CaptionText { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
+
+        public int Value { [MethodImpl(MethodImplOptions.NoInlining)] get { return SourceObject.value; } [MethodImpl(MethodImplOptions.NoInlining)] set { SourceObject.value = value; } }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ClearOptions()
+        {
+            SourceObject.ClearOptions();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void RefreshShownValue()
+        {
+            SourceObject.RefreshShownValue();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void AddOption(string text)
+        {
+            // Adds to the options list directly, so the caption stays stale until
+            // RefreshShownValue is called.
+            SourceObject.options.Add(new Dropdown.OptionData(text));
+        }
+    }
+}
