@@ -11,7 +11,16 @@ namespace CalneLor.EasyFeedback.UI.TMP
     internal class TMPDropdownWrapper : UIInteropWrapper<TMP_Dropdown>, IDropdown
     {
         /// <summary>
-        /// Only settable inside this class; nothing shown here assigns it, so callers may see null.
+        /// Wraps the given dropdown.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TMPDropdownWrapper(TMP_Dropdown sourceObject) : base(sourceObject)
+        {
+            CaptionText = new TMPTextWrapper(sourceObject.captionText);
+        }
+
+        /// <summary>
+        /// Only settable inside this class; the constructor wraps the dropdown's caption label in it.
         /// </summary>
         public IText CaptionText { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
 

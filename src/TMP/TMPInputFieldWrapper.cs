@@ -13,6 +13,14 @@ namespace CalneLor.EasyFeedback.UI.TMP
     internal class TMPInputFieldWrapper : UIInteropWrapper<TMP_InputField>, IInputField
     {
         /// <summary>
+        /// Wraps the given input field.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TMPInputFieldWrapper(TMP_InputField sourceObject) : base(sourceObject)
+        {
+        }
+
+        /// <summary>
         /// Returns the TMP_InputField's own event, so listeners added here attach to the underlying
         /// field.
         /// </summary>

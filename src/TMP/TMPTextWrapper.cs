@@ -10,6 +10,14 @@ namespace CalneLor.EasyFeedback.UI.TMP
     /// </summary>
     internal class TMPTextWrapper : UIInteropWrapper<TMP_Text>, IText
     {
+        /// <summary>
+        /// Wraps the given label.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TMPTextWrapper(TMP_Text sourceObject) : base(sourceObject)
+        {
+        }
+
         public string Text { [MethodImpl(MethodImplOptions.NoInlining)] get { return SourceObject.text; } [MethodImpl(MethodImplOptions.NoInlining)] set { SourceObject.text = value; } }
     }
 }

@@ -11,7 +11,16 @@ namespace CalneLor.EasyFeedback.UI.UGUI
     internal class UGUIDropdownWrapper : UIInteropWrapper<Dropdown>, IDropdown
     {
         /// <summary>
-        /// Only settable inside this class; nothing shown here assigns it, so callers may see null.
+        /// Wraps the given dropdown.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UGUIDropdownWrapper(Dropdown sourceObject) : base(sourceObject)
+        {
+            CaptionText = new UGUITextWrapper(sourceObject.captionText);
+        }
+
+        /// <summary>
+        /// Only settable inside this class; the constructor wraps the dropdown's caption label in it.
         /// </summary>
         public IText CaptionText { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
 

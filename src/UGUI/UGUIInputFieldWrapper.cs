@@ -12,6 +12,14 @@ namespace CalneLor.EasyFeedback.UI.UGUI
     internal class UGUIInputFieldWrapper : UIInteropWrapper<InputField>, IInputField
     {
         /// <summary>
+        /// Wraps the given input field.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UGUIInputFieldWrapper(InputField sourceObject) : base(sourceObject)
+        {
+        }
+
+        /// <summary>
         /// Returns the field's own event, so listeners added here attach to the underlying
         /// InputField.
         /// </summary>

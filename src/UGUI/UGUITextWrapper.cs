@@ -9,6 +9,14 @@ namespace CalneLor.EasyFeedback.UI.UGUI
     /// </summary>
     internal class UGUITextWrapper : UIInteropWrapper<Text>, IText
     {
+        /// <summary>
+        /// Wraps the given label.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UGUITextWrapper(Text sourceObject) : base(sourceObject)
+        {
+        }
+
         public string Text { [MethodImpl(MethodImplOptions.NoInlining)] get { return SourceObject.text; } [MethodImpl(MethodImplOptions.NoInlining)] set { SourceObject.text = value; } }
     }
 }
