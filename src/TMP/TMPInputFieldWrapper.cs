@@ -1,7 +1,6 @@
 namespace CalneLor.EasyFeedback.UI.TMP
 {
     using System.Runtime.CompilerServices;
-    using UnityEngine.UI;
     using UnityEngine.Events;
     using Interfaces;
     using TMPro;
